@@ -19,7 +19,7 @@ namespace Calculator_SeleniumHQ.AcceptanceTests.Features
 public static void FeatureSetup(Microsoft.VisualStudio.TestTools.UnitTesting.TestContext testContext)
 {
     testRunner = TechTalk.SpecFlow.TestRunnerManager.GetTestRunner();
-    TechTalk.SpecFlow.FeatureInfo featureInfo = new TechTalk.SpecFlow.FeatureInfo(new System.Globalization.CultureInfo("en-US"), "Calculation", "As a user\r\nI want to enter two numbers and select an operator\r\nSo that when I clic" +
+    TechTalk.SpecFlow.FeatureInfo featureInfo = new TechTalk.SpecFlow.FeatureInfo(new System.Globalization.CultureInfo("en-US"), "Features", "Calculation", "As a user\r\nI want to enter two numbers and select an operator\r\nSo that when I clic" +
                     "k a button, the result is shown", ProgrammingLanguage.CSharp, ((string[])(null)));
     testRunner.OnFeatureStart(featureInfo);
 }
@@ -49,7 +49,8 @@ public virtual void ScenarioTearDown()
 
 public virtual void ScenarioSetup(TechTalk.SpecFlow.ScenarioInfo scenarioInfo)
 {
-    testRunner.OnScenarioStart(scenarioInfo);
+    testRunner.OnScenarioInitialize(scenarioInfo);
+    testRunner.OnScenarioStart();
 }
 
 public virtual void ScenarioCleanup()
@@ -62,7 +63,7 @@ public virtual void ScenarioCleanup()
 [Microsoft.VisualStudio.TestTools.UnitTesting.TestPropertyAttribute("FeatureTitle", "Calculation")]
 public virtual void CheckForRequiredPageElements()
 {
-            TechTalk.SpecFlow.ScenarioInfo scenarioInfo = new TechTalk.SpecFlow.ScenarioInfo("Check for required page elements", ((string[])(null)));
+            TechTalk.SpecFlow.ScenarioInfo scenarioInfo = new TechTalk.SpecFlow.ScenarioInfo("Check for required page elements", null, ((string[])(null)), new System.Collections.Specialized.OrderedDictionary());
 #line 6
 this.ScenarioSetup(scenarioInfo);
 #line 7
@@ -89,7 +90,7 @@ this.ScenarioCleanup();
 [Microsoft.VisualStudio.TestTools.UnitTesting.TestPropertyAttribute("FeatureTitle", "Calculation")]
 public virtual void CheckForSimpleOperators()
 {
-            TechTalk.SpecFlow.ScenarioInfo scenarioInfo = new TechTalk.SpecFlow.ScenarioInfo("Check for simple operators", ((string[])(null)));
+            TechTalk.SpecFlow.ScenarioInfo scenarioInfo = new TechTalk.SpecFlow.ScenarioInfo("Check for simple operators", null, ((string[])(null)), new System.Collections.Specialized.OrderedDictionary());
 #line 16
 this.ScenarioSetup(scenarioInfo);
 #line 17
@@ -108,7 +109,7 @@ this.ScenarioCleanup();
 [Microsoft.VisualStudio.TestTools.UnitTesting.TestPropertyAttribute("FeatureTitle", "Calculation")]
 public virtual void CheckForAdvanceOperators()
 {
-            TechTalk.SpecFlow.ScenarioInfo scenarioInfo = new TechTalk.SpecFlow.ScenarioInfo("Check for advance operators", ((string[])(null)));
+            TechTalk.SpecFlow.ScenarioInfo scenarioInfo = new TechTalk.SpecFlow.ScenarioInfo("Check for advance operators", null, ((string[])(null)), new System.Collections.Specialized.OrderedDictionary());
 #line 22
 this.ScenarioSetup(scenarioInfo);
 #line 23
@@ -124,7 +125,7 @@ this.ScenarioCleanup();
 
 public virtual void CheckCalculations(string role, string value1, string value2, string @operator, string result, string[] exampleTags)
 {
-            TechTalk.SpecFlow.ScenarioInfo scenarioInfo = new TechTalk.SpecFlow.ScenarioInfo("Check calculations", exampleTags);
+            TechTalk.SpecFlow.ScenarioInfo scenarioInfo = new TechTalk.SpecFlow.ScenarioInfo("Check calculations", null, exampleTags, new System.Collections.Specialized.OrderedDictionary());
 #line 27
 this.ScenarioSetup(scenarioInfo);
 #line 28
