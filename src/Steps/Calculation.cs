@@ -53,8 +53,8 @@ namespace Calculator_SeleniumHQ.AcceptanceTests.Steps
         public void TheElementWithIdContainsString(string element, string id, string op)
         {
             var foundElement = WebBrowser.Current.FindElement(By.Id(id));
-            var selectList = new SelectElement(foundElement);
             Assert.AreEqual(element.ToLower(), foundElement.TagName.ToLower(), $"Element with id \"{id}\" was expected to be of type \"{element.ToLower()}\", but instead was of type \"{foundElement.TagName.ToLower()}\".");
+            var selectList = new SelectElement(foundElement);
             selectList.SelectByText(op);
         }
 

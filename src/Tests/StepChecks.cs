@@ -31,6 +31,7 @@ namespace Calculator_SeleniumHQ.AcceptanceTests.Tests
         [DataTestMethod]
         [DataRow("When", "the user is on the \"Calc\" page", "Page title was Calculator, but expected to be Calc")]
         [DataRow("Then", "the page contains a \"div\" element with id \"num1\"", "was expected to be of type \"div\", but instead was of type \"input\"")]
+        [DataRow("When", "the \"select\" element with id \"num1\" contains \"+\"", "was expected to be of type \"select\", but instead was of type \"input\"")]
         [DataRow("Then", "the available operators should be \"+,-,*,/\"", "SelectList was expected to have the options")]
         [DataRow("Then", "the \"div\" element with id \"result\" should contain 9", "was expected to have the value \"9\", but instead had the value \"\"")]
         public void StepFailsOnWrongExpectation(string keyword, string step, string message)
