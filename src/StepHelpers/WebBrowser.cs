@@ -38,7 +38,7 @@ namespace Calculator_SeleniumHQ.AcceptanceTests.StepHelpers
         }
 
         [AfterScenario]
-        public static void DestroyIE()
+        public static void DestroyBrowser()
         {
             Current.Quit();
             Current.Dispose();
